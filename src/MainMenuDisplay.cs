@@ -9,8 +9,7 @@ public class MainMenuDisplay : MonoBehaviour {
 	// Use this for initialization
 	void Start ()
     {
-        GameObject origin = GameObject.Find("Global(Clone)");
-        if (origin == null)
+        if (GameObject.Find("Global(Clone)") == null)
         {
             Instantiate(prefab, transform.position, Quaternion.identity);
         }
